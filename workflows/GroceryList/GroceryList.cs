@@ -1,0 +1,4 @@
+namespace DailyMealWithGroceryList {
+public class GroceryList : System.Activities.Activity {
+}
+}

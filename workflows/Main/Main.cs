@@ -1,0 +1,4 @@
+namespace DailyMealWithGroceryList {
+public class Main : System.Activities.Activity {
+}
+}

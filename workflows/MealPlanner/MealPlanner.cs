@@ -1,0 +1,4 @@
+namespace DailyMealWithGroceryList {
+public class MealPlanner : System.Activities.Activity {
+}
+}
